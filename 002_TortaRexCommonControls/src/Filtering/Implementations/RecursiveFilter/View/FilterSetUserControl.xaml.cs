@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+using TortaRex.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
+
+namespace TortaRex.CommonControls.Filtering.Implementations.RecursiveFilter.View
+{
+	public partial class FilterSetUserControl : UserControl
+	{
+		public FilterSetUserControl()
+		{
+			// The layout comes entirely from the XAML. No further setup happens here.
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Windows.Controls;
+
+namespace TortaRex.CommonControls.Filtering.Implementations.RecursiveFilter.View
+{
+	public partial class FilterSetUserControlAutoSize : UserControl
+	{
+		public FilterSetUserControlAutoSize()
+		{
+			// The layout comes entirely from the XAML. No further setup happens here.
+			InitializeComponent();
+		}
+	}
+}
