@@ -1,5 +1,4 @@
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Electrical;
 using System.Collections.Generic;
 
 namespace TortaRex.ElementExtentions.StorageClasses

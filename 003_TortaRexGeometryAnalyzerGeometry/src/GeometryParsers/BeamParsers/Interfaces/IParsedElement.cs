@@ -1,0 +1,5 @@
+namespace TortaRex.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

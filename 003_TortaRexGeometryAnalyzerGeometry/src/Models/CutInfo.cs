@@ -1,0 +1,5 @@
+namespace TortaRex.GeometryAnalyzer.Models;
+
+public class CutInfo
+{
+}

@@ -1,0 +1,5 @@
+namespace TortaRex.ElementExtentions.StorageClasses.CNC.DataClasses;
+
+public enum CncCommand
+{
+}

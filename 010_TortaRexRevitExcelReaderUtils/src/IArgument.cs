@@ -1,0 +1,7 @@
+namespace TortaRex.Revit.ExcelReader.Utils
+{
+    public interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

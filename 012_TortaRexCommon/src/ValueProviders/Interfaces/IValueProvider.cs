@@ -1,0 +1,6 @@
+namespace TortaRex.Common.ValueProviders.Interfaces;
+
+public interface IValueProvider<TIn, TOut>
+{
+    TOut Provide(TIn value);
+}
