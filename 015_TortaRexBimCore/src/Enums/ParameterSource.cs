@@ -1,0 +1,6 @@
+namespace TortaRex.BimCore.Enums;
+
+public enum ParameterSource
+{
+    BuiltIn
+}
