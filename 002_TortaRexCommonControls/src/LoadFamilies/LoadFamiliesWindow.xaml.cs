@@ -16,5 +16,27 @@ namespace TortaRex.CommonControls.LoadFamilies
 			Preloader.Load();
 			InitializeComponent();
 		}
+
+		private void TreeConfigMainWindow_OnLocationChanged(object sender, EventArgs e)
+		{
+			PlaceOwnedWindows();
+		}
+
+		private void TreeConfigMainWindow_OnSizeChanged(object sender, SizeChangedEventArgs e)
+		{
+			PlaceOwnedWindows();
+		}
+
+		/// <summary>
+		/// Keeps the modeless windows this window owns, its help tooltips, beside its right edge.
+		/// </summary>
+		private void PlaceOwnedWindows()
+		{
+			foreach (Window window in OwnedWindows)
+			{
+				window.Left = Left + ActualWidth;
+				window.Top = Top;
+			}
+		}
 	}
 }

@@ -15,9 +15,9 @@ namespace TortaRex.CommonControls.LoadFamilies
 
 		public event PropertyChangedEventHandler PropertyChanged;
 
-		private List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
+		private List<SelectItemModel<T>> _items = new List<SelectItemModel<T>>();
 
-		public List<MultiSelectItemModel<T>> Items
+		public List<SelectItemModel<T>> Items
 		{
 			get => _items;
 			set

@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 using TortaRex.Wpf.Extensions.Base;
-using TortaRex.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
 
 namespace TortaRex.CommonControls.Filtering.Implementations.RecursiveFilter.View
 {

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using TortaRex.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
 
 namespace TortaRex.CommonControls.Filtering.Implementations.RecursiveFilter.View
 {

@@ -1,0 +1,5 @@
+namespace TortaRex.Wpf.Styles;
+
+public interface IThemeResources
+{
+}

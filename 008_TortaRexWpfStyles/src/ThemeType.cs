@@ -1,0 +1,7 @@
+namespace TortaRex.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

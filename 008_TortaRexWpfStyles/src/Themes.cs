@@ -1,0 +1,13 @@
+namespace TortaRex.Wpf.Styles;
+
+public class CommonTheme : IThemeResources
+{
+}
+
+public class LightTheme : IThemeResources
+{
+}
+
+public class DarkTheme : IThemeResources
+{
+}

@@ -1,0 +1,5 @@
+namespace TortaRex.HelpWindow.ToolTipModlessWindow;
+
+public class HelpItem
+{
+}

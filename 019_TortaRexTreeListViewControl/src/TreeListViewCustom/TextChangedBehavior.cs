@@ -1,0 +1,5 @@
+namespace TortaRex.TreeListViewControl.TreeListViewCustom;
+
+public class TextChangedBehavior
+{
+}

@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+namespace Ac.WpfControls;
+
+public class IntegerUpDown : Control
+{
+}
