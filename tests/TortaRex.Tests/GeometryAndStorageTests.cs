@@ -1,6 +1,7 @@
 using Autodesk.Revit.DB;
 using TortaRex.BimCore.Services.ElementProviders;
 using TortaRex.ElementExtentions.StorageClasses;
+using TortaRex.ElementExtentions.StorageClasses.CNC.DataClasses;
 using TortaRex.Geometry;
 using TortaRex.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts;
 using TortaRex.GeometryAnalyzer.Models;
@@ -61,5 +62,16 @@ public class GeometryAndStorageTests
         var cuts = new List<CutInfo> { new CutInfo() };
         precollector.Cuts = cuts;
         Assert.Same(cuts, precollector.CollectPossibleCuts(null, null));
+    }
+
+    [Fact]
+    public void CncCommandInfoTellsABoundViewOfEachChange()
+    {
+        var info = new CncCommandInfo();
+        var changed = new List<string>();
+        info.PropertyChanged += (_, e) => changed.Add(e.PropertyName);
+        info.CommandCode = "G01";
+        info.CommandLength = 2;
+        Assert.Equal(new[] { "CommandCode", "CommandLength" }, changed);
     }
 }
