@@ -20,11 +20,9 @@ namespace TortaRex.CommonControls.HelperClasses
 				string jsonString = Encoding.UTF8.GetString(json);
 				try
 				{
-					var res2 = JsonConvert.DeserializeObject<T>(jsonString);
-
-					return res2;
+					return JsonConvert.DeserializeObject<T>(jsonString);
 				}
-				catch (Exception e)
+				catch (Exception)
 				{
 					return default(T);
 				}
@@ -36,25 +34,19 @@ namespace TortaRex.CommonControls.HelperClasses
 		/// </summary>
 		public static List<T> DeserializeJsonFromPathList(string path)
 		{
-			var result = JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(path));
-
-			return result;
+			return JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(path));
 		}
 
 		public static T DeserializeJsonFromPath(string path)
 		{
-			var result = JsonConvert.DeserializeObject<T>(File.ReadAllText(path));
-
-			return result;
+			return JsonConvert.DeserializeObject<T>(File.ReadAllText(path));
 		}
 
 		public static T DeserializeJson(string json)
 		{
 			try
 			{
-				var result = JsonConvert.DeserializeObject<T>(json);
-
-				return result;
+				return JsonConvert.DeserializeObject<T>(json);
 			}
 			catch
 			{
@@ -69,8 +61,7 @@ namespace TortaRex.CommonControls.HelperClasses
 		{
 			try
 			{
-				var result = JsonConvert.SerializeObject(json);
-				return result;
+				return JsonConvert.SerializeObject(json);
 			}
 			catch
 			{
